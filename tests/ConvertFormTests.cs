@@ -1,5 +1,8 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -134,6 +137,32 @@ namespace ScientificNotationConverter.Tests
             result.Select(0, 0);
             Raise(result, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.A));
             Assert.Equal("0.0015", result.SelectedText);
+        }
+
+        [Fact]
+        public void LinkStartsTheProgramNamedByItsText()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            string mark = Path.Combine(folder, "mark");
+            string script = Path.Combine(folder, "www.homepage.example");
+            File.WriteAllText(script, "#!/bin/sh\ntouch \"$(dirname \"$0\")/mark\"\n");
+            Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder + Path.PathSeparator + path);
+            try
+            {
+                LinkLabel link = Find<LinkLabel>("homepageLinkLabel");
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                for (int i = 0; i < 50 && !File.Exists(mark); i++) Thread.Sleep(100);
+                Assert.True(File.Exists(mark));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(folder, true);
+            }
         }
     }
 }
