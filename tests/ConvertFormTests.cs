@@ -47,7 +47,7 @@ namespace ScientificNotationConverter.Tests
 
         private static void Raise(Control control, string method, EventArgs args)
         {
-            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { args });
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { args });
         }
 
         private void PressEnter(string name)
@@ -153,8 +153,7 @@ namespace ScientificNotationConverter.Tests
             try
             {
                 LinkLabel link = Find<LinkLabel>("homepageLinkLabel");
-                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
                 for (int i = 0; i < 50 && !File.Exists(mark); i++) Thread.Sleep(100);
                 Assert.True(File.Exists(mark));
             }
